@@ -52,6 +52,7 @@ namespace AdNotifier {
 		public int notifications = 0;
 		private Boolean showall = false;
 		private Boolean demoexpired = false;
+		private Boolean loaded = false;
 		#endregion "Form Variables"
 
 
@@ -64,8 +65,15 @@ namespace AdNotifier {
 			string cat;
 			string city;
 			int j;
+			// Mono raises Load again whenever the handle is recreated (ShowInTaskbar in frmMain_Resize); Windows raises it once.
+			if (loaded) {
+				return;
+			}
+			loaded = true;
 			//look for arguments
 			if (Environment.GetCommandLineArgs().Length > 1) {
+			  // Under Mono, frmMain_Resize changing ShowInTaskbar while a form minimised here is first shown hangs; set it first.
+			  ShowInTaskbar = false;
 			  WindowState = FormWindowState.Minimized;
 			}
 			//read watch list
@@ -248,11 +256,37 @@ namespace AdNotifier {
 			strReturn = strReturn.Replace("&amp;", "&");
 			return strReturn;
 		}
+		public string getTextBetween(string start, string end, string text) {
+			int first = text.IndexOf(start);
+			if (first == -1) {
+				return "";
+			}
+			first = first + start.Length;
+			int last = text.IndexOf(end, first);
+			if (last == -1) {
+				return "";
+			}
+			return text.Substring(first, last - first);
+		}
 		#endregion "helper subs"
 
 
 		#region "Open URL"
 		private void Button2_Click(object sender, System.EventArgs e) {
+		}
+		private void MenuItem9_Click(object sender, System.EventArgs e) {
+			if (ListView1.SelectedItems.Count > 0) {
+				System.Diagnostics.Process.Start(ListView1.SelectedItems[0].Text);
+			}
+		}
+		private void ListView1_DoubleClick(object sender, System.EventArgs e) {
+			MenuItem9_Click(sender, e);
+		}
+		private void MenuItem10_Click(object sender, System.EventArgs e) {
+			System.Diagnostics.Process.Start("http://vendor.example/");
+		}
+		private void MenuItem11_Click(object sender, System.EventArgs e) {
+			System.Diagnostics.Process.Start("mailto:support@vendor.example");
 		}
 		#endregion "Open URL"
 
@@ -283,6 +317,7 @@ namespace AdNotifier {
 				try {
 					HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 					string pagebody = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
+					httpWebResponse.Close();
 					pagebody = getTextBetween("</tr></table>", "<p align=\"center\">", pagebody);
 					pagebody = pagebody.Replace("<p>", "¦");
 					string[] posts = pagebody.Split('¦');
@@ -496,6 +531,7 @@ namespace AdNotifier {
 			try {
 				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				string pagebody = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
+				httpWebResponse.Close();
 			
 				if (!pagebody.StartsWith(Conversions.ToString(version))) {
 				    if (pagebody.StartsWith("error")) {
@@ -573,7 +609,7 @@ namespace AdNotifier {
 		private void Label11_Click(object sender, System.EventArgs e) {
 		}
 
-		private void Button3_Click_1(object sender, System.EventArgs e) {
+		internal void Button3_Click_1(object sender, System.EventArgs e) {
 			register r = new register();
 			r.parentfrm = this;
 			if (Conversions.ToInteger(notifications) < Conversions.ToInteger(trialnotifications)) {
