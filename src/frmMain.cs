@@ -72,7 +72,8 @@ namespace AdNotifier {
 			loaded = true;
 			//look for arguments
 			if (Environment.GetCommandLineArgs().Length > 1) {
-			  // Under Mono, frmMain_Resize changing ShowInTaskbar while a form minimised here is first shown hangs; set it first.
+			  // Under Mono, frmMain_Resize recreating the window for ShowInTaskbar while it is first shown minimised
+			  // hangs; leave the taskbar here, so that frmMain_Resize has nothing to change.
 			  ShowInTaskbar = false;
 			  WindowState = FormWindowState.Minimized;
 			}

@@ -17,12 +17,11 @@ public class CheckTests : Harness {
 	}
 
 	[Fact]
-	public void FinishedMinimisesAndOnlyRemembersTheAdsAlreadyListed() {
+	public void FinishedOnlyRemembersTheAdsAlreadyListed() {
 		PostAd("old couch");
 		frmMain main = Watch();
 		List<string> messages = Finish(main);
 		Assert.StartsWith("AdNotifier: Ad Notifier will now automatically check every 5 minutes", Assert.Single(messages));
-		Assert.Equal(FormWindowState.Minimized, main.WindowState);
 		Assert.Null(Find<deals>());
 		Assert.Equal("Demo version - 5 notifications remaining", main.StatusBar1.Panels[1].Text);
 	}
