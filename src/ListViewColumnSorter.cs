@@ -9,13 +9,18 @@ namespace AdNotifier {
 		public SortOrder Order { get; set; } = SortOrder.None;
 
 		public int Compare(object x, object y) {
-			int result = String.Compare(((ListViewItem)x).SubItems[SortColumn].Text, ((ListViewItem)y).SubItems[SortColumn].Text, true);
+			int result = String.Compare(ColumnText((ListViewItem)x), ColumnText((ListViewItem)y), true);
 			if (Order == SortOrder.Ascending) {
 				return result;
 			} else if (Order == SortOrder.Descending) {
 				return -result;
 			}
 			return 0;
+		}
+
+		// A row that Button1_Click is still filling has no text yet in its later columns.
+		private string ColumnText(ListViewItem item) {
+			return SortColumn < item.SubItems.Count ? item.SubItems[SortColumn].Text : "";
 		}
 	}
 }

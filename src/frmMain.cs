@@ -237,6 +237,7 @@ namespace AdNotifier {
 		private void MenuItem1_Click(object sender, System.EventArgs e) {
 		}
 		private void MenuItem2_Click(object sender, System.EventArgs e) {
+			NotifyIcon1.Visible = false;
 			Application.Exit();
 		}
 		private void MenuItem12_Click_1(object sender, System.EventArgs e) {
@@ -462,6 +463,7 @@ namespace AdNotifier {
 		}
 
 		private void MenuItem5_Click(object sender, System.EventArgs e) {
+			NotifyIcon1.Visible = false;
 			Application.Exit();
 		}
 

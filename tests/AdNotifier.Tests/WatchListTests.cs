@@ -80,6 +80,8 @@ public class WatchListTests : Harness {
 		Assert.Equal(new[] { "a", "b", "c" }, main.ListView1.Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text));
 		click.Invoke(main.ListView1, new object[] { new ColumnClickEventArgs(3) });
 		Assert.Equal(new[] { "c", "b", "a" }, main.ListView1.Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text));
+		AddByUrl(main, "http://sfbay.craigslist.org/bik/", "d");
+		Assert.Equal(new[] { "http://sfbay.craigslist.org/bik", "s.f.bayarea, ca", "for sale / wanted > bicycles", "d", "" }, Row(main.ListView1.Items.Cast<ListViewItem>().Single(i => i.Text.EndsWith("bik"))));
 	}
 
 	[Fact]
