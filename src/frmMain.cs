@@ -538,11 +538,14 @@ namespace AdNotifier {
 			
 				if (!pagebody.StartsWith(Conversions.ToString(version))) {
 				    if (pagebody.StartsWith("error")) {
+				        NotifyIcon1.Visible = false;
 				        Application.Exit();
+				        return;
 				    }
 				    MsgBoxResult msg = Interaction.MsgBox("A new version of Ad Notifier is available.  Would you like to download the latest version now? Ad Notifier will be closed so it can be updated.", MsgBoxStyle.YesNo, "New Version Available");
 				    if ((msg == MsgBoxResult.Yes)) {
 				        System.Diagnostics.Process.Start("http://vendor.example/adnotifier.exe");
+				        NotifyIcon1.Visible = false;
 				        Application.Exit();
 				    }
 				}
