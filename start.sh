@@ -20,5 +20,7 @@ until grep -q '^port ' "$log"; do
   sleep 0.1
 done
 port=$(sed -n 's/^port //p' "$log")
+# Its https (the alerts' settings.php) is answered with a certificate of its own: Mono trusts it for this user.
+cert-sync --user --quiet "$here/stubs/data/cert.pem" >/dev/null
 echo "stand-in for the classifieds site and the vendor's server: http://127.0.0.1:$port" >&2
 http_proxy="http://127.0.0.1:$port" mono "$exe" "$@"

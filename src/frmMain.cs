@@ -81,15 +81,15 @@ namespace AdNotifier {
 			if (FileExists(Application.StartupPath + "\\watchlist2.2")) {
 				// watchlist2.2 contains data as of v2.2
 				BinaryFormatter bf = new BinaryFormatter();
-				Stream myOpenStream = new FileStream(Application.StartupPath + "\\watchlist2.2", FileMode.Open);
-				ListView1.Items.AddRange((ListViewItem[])(((ArrayList)bf.Deserialize(myOpenStream)).ToArray(typeof(ListViewItem))));
-				myOpenStream.Close();
+				using (Stream myOpenStream = new FileStream(Application.StartupPath + "\\watchlist2.2", FileMode.Open)) {
+					ListView1.Items.AddRange((ListViewItem[])(((ArrayList)bf.Deserialize(myOpenStream)).ToArray(typeof(ListViewItem))));
+				}
 			} else if (FileExists(Application.StartupPath + "\\watchlist")) {
 				//watchlist contains data as of version 2.x
 				BinaryFormatter bf = new BinaryFormatter();
-				Stream myOpenStream = new FileStream(Application.StartupPath + "\\watchlist", FileMode.Open);
-				ListView1.Items.AddRange((ListViewItem[])(((ArrayList)bf.Deserialize(myOpenStream)).ToArray(typeof(ListViewItem))));
-				myOpenStream.Close();
+				using (Stream myOpenStream = new FileStream(Application.StartupPath + "\\watchlist", FileMode.Open)) {
+					ListView1.Items.AddRange((ListViewItem[])(((ArrayList)bf.Deserialize(myOpenStream)).ToArray(typeof(ListViewItem))));
+				}
 				//convert from 2.1 to 2.2
 				for (i = 0; i <= ListView1.Items.Count - 1; i++) {
 					zend = ListView1.Items[i].Text;
@@ -217,6 +217,7 @@ namespace AdNotifier {
 				    cat = "";
 				}
 			}
+			ArrayList rows = new ArrayList(ListView1.Items);
 			ListViewItem url = ListView1.Items.Add(fullurl);
 			url.SubItems.Add(city);
 			url.SubItems.Add(cat);
@@ -224,6 +225,8 @@ namespace AdNotifier {
 			url.SubItems.Add(TextBox3.Text);
 			url.BackColor = Color.AliceBlue;
 			urls.Add(new ArrayList());
+			rows.Add(url);
+			moveurls(rows);
 		
 			TextBox1.Text = "";
 			TextBox2.Text = "";
@@ -314,9 +317,9 @@ namespace AdNotifier {
 				} else {
 					cachelist = true;
 				}
-				HttpWebRequest httpWebRequest = (HttpWebRequest)System.Net.WebRequest.Create(ListView1.Items[i].Text);
-				httpWebRequest.Timeout = 15000;
 				try {
+					HttpWebRequest httpWebRequest = (HttpWebRequest)System.Net.WebRequest.Create(ListView1.Items[i].Text);
+					httpWebRequest.Timeout = 15000;
 					HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 					string pagebody = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
 					httpWebResponse.Close();
@@ -425,8 +428,12 @@ namespace AdNotifier {
 						emailValues.Add("classid", classid);
 						emailValues.Add("dealstxt", emailnewitems);
 						emailValues.Add("x", "x");
-						byte[] emailResponse = emailClient.UploadValues("http://vendor.example/email.php", "POST", emailValues);
-						string emailResult = Encoding.ASCII.GetString(emailResponse);
+						try {
+							byte[] emailResponse = emailClient.UploadValues("http://vendor.example/email.php", "POST", emailValues);
+							string emailResult = Encoding.ASCII.GetString(emailResponse);
+						}
+						catch {
+						}
 					}
 					if (dosms & !showall) {
 						WebClient smsClient = new WebClient();
@@ -434,8 +441,12 @@ namespace AdNotifier {
 						smsValues.Add("classid", classid);
 						smsValues.Add("dealstxt", emailnewitems);
 						smsValues.Add("x", "x");
-						byte[] smsResponse = smsClient.UploadValues("http://vendor.example/smsemail.php", "POST", smsValues);
-						string smsResult = Encoding.ASCII.GetString(smsResponse);
+						try {
+							byte[] smsResponse = smsClient.UploadValues("http://vendor.example/smsemail.php", "POST", smsValues);
+							string smsResult = Encoding.ASCII.GetString(smsResponse);
+						}
+						catch {
+						}
 					}
 					dealsfrm.StatusBar1.Panels[0].Text = dealsfrm.ListView1.Items.Count + " results";
 					dealsfrm.Show();
@@ -569,6 +580,7 @@ namespace AdNotifier {
 		}
 
 		private void ListView1_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e) {
+			ArrayList rows = new ArrayList(ListView1.Items);
 			ListView1.ListViewItemSorter = (IComparer)lvwColumnSorter;
 		
 			if ((e.Column == ((ListViewColumnSorter)lvwColumnSorter).SortColumn)) {
@@ -582,6 +594,16 @@ namespace AdNotifier {
 				((ListViewColumnSorter)lvwColumnSorter).Order = SortOrder.Ascending;
 			}
 			ListView1.Sort();
+			moveurls(rows);
+		}
+
+		// urls[i] holds the ads already seen on row i; when a sort moves the rows (rows: in the order urls has them),
+		// each row's list moves with it.
+		private void moveurls(ArrayList rows) {
+			ArrayList seen = (ArrayList)urls.Clone();
+			for (int k = 0; k <= ListView1.Items.Count - 1; k++) {
+				urls[k] = seen[rows.IndexOf(ListView1.Items[k])];
+			}
 		}
 
 		private void MenuItem16_Click(object sender, System.EventArgs e) {

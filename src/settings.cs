@@ -576,6 +576,7 @@ namespace AdNotifier {
                 // Because ComboBox1 is a DropDownList, setting Text selects the matching carrier
                 // name. A stored name that is not in the list selects nothing.
                 ComboBox1.Text = smscarrier;
+                regkeym.Close();
             }
 
             regkeym = Microsoft.Win32.Registry.CurrentUser;
@@ -583,6 +584,7 @@ namespace AdNotifier {
             // Appending "" guarantees a non-null string, so a missing value reads as length 0 and
             // leaves the startup box unchecked.
             starttrue = Convert.ToString(regkeym.GetValue("adnotifier")) + "";
+            regkeym.Close();
 
             if ((starttrue.Length > 0)) {
                 CheckBox1.Checked = true;
@@ -671,6 +673,8 @@ namespace AdNotifier {
             if ((ComboBox1.SelectedIndex > -1)) {
                 regsub.SetValue("smsaddress", ListBox1.Items[ComboBox1.SelectedIndex]);
             }
+            regsub.Close();
+            regkey.Close();
 
 
             if ((CheckBox1.Checked)) {
@@ -685,6 +689,7 @@ namespace AdNotifier {
                 // settings_Load treats an empty value as unchecked.
                 regkey.SetValue("adnotifier", "");
             }
+            regkey.Close();
 
             // Only when at least one alert type is on are the addresses posted to the server. Both
             // addresses are sent even if only one type is enabled.
@@ -700,7 +705,8 @@ namespace AdNotifier {
                     nvc.Add("smsemail", parentfrm.smsnumber + "@" + parentfrm.smsaddress);
                     nvc.Add("classid", parentfrm.classid);
                     nvc.Add("x", "x");
-                    responsebytes = webc.UploadValues("http://alerts.example/settings.php", "POST", nvc);
+                    responsebytes = webc.UploadValues("https://alerts.example/settings.php", "POST", nvc);
+                    webc.Dispose();
                     // The reply is decoded as ASCII but not otherwise used, so a server-side
                     // rejection goes unnoticed here.
                     responsebody = System.Text.Encoding.ASCII.GetString(responsebytes);

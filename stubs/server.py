@@ -3,7 +3,9 @@
 the classifieds site (every city host and listing page) and the vendor's server
 (version.php, settings.php, email.php, smsemail.php, feedback.php).
 
-The program reaches it through http_proxy=http://127.0.0.1:PORT, so its fixed URLs stay as they are.
+The program reaches it through http_proxy=http://127.0.0.1:PORT, so its fixed URLs stay as they are;
+an https URL (settings.php) comes as a CONNECT, which it answers itself with a certificate of its own
+for the vendor's hosts, made once with openssl in stubs/data (cert.pem, for the client to trust).
 Ads are posted with a POST of a title to a listing page's URL (see README.md). Mail that the vendor's
 server would send (e-mail and SMS alerts, feedback) is written to outbox.txt in the data folder.
 
@@ -13,6 +15,8 @@ import argparse
 import html
 import json
 import os
+import ssl
+import subprocess
 import threading
 import urllib.parse
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
@@ -57,6 +61,7 @@ def listing_page(posts):
 class Handler(BaseHTTPRequestHandler):
     store = None
     version = PROGRAM_VERSION
+    context = None
 
     def target(self):
         url = self.path if self.path.startswith("http") else "http://%s%s" % (self.headers.get("Host", ""), self.path)
@@ -85,6 +90,14 @@ class Handler(BaseHTTPRequestHandler):
                         return self.reply("<html><body><h2>%s</h2></body></html>" % html.escape(p["title"]))
             self.reply(listing_page(pages.get(listing_key(host, path), [])))
 
+    def do_CONNECT(self):
+        self.send_response(200)
+        self.end_headers()
+        self.connection = self.context.wrap_socket(self.connection, server_side=True)
+        self.rfile = self.connection.makefile("rb")
+        self.wfile = self.connection.makefile("wb")
+        self.close_connection = False
+
     def do_POST(self):
         host, path = self.target()
         length = int(self.headers.get("Content-Length", 0))
@@ -94,6 +107,8 @@ class Handler(BaseHTTPRequestHandler):
             if host in VENDOR_HOSTS:
                 classid = form.get("classid", "")
                 if path == "/settings.php":
+                    if not isinstance(self.connection, ssl.SSLSocket):
+                        return self.reply("error: addresses are taken over https only", 403)
                     data["addresses"][classid] = {"email": form.get("email", ""), "sms": form.get("smsemail", "")}
                 elif path in ("/email.php", "/smsemail.php"):
                     kind = "email" if path == "/email.php" else "sms"
@@ -121,6 +136,19 @@ class Handler(BaseHTTPRequestHandler):
         pass
 
 
+def tls_context(folder):
+    cert, key = os.path.join(folder, "cert.pem"), os.path.join(folder, "key.pem")
+    if not os.path.exists(cert):
+        os.makedirs(folder, exist_ok=True)
+        subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-keyout", key,
+                        "-out", cert, "-subj", "/CN=" + VENDOR_HOSTS[0],
+                        "-addext", "subjectAltName=" + ",".join("DNS:" + h for h in VENDOR_HOSTS)],
+                       check=True, capture_output=True)
+    context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+    context.load_cert_chain(cert, key)
+    return context
+
+
 def main():
     here = os.path.dirname(os.path.abspath(__file__))
     parser = argparse.ArgumentParser(description="Stand-in for the classifieds site and the vendor's server.")
@@ -130,6 +158,7 @@ def main():
     args = parser.parse_args()
     Handler.store = Store(args.data)
     Handler.version = args.version
+    Handler.context = tls_context(os.path.join(here, "data"))
     server = ThreadingHTTPServer(("127.0.0.1", args.port), Handler)
     print("port %d" % server.server_address[1], flush=True)
     server.serve_forever()

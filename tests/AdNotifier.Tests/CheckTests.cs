@@ -71,6 +71,36 @@ public class CheckTests : Harness {
 	}
 
 	[Fact]
+	public void APageThatIsNoUrlDoesNotStopTheCheckOfTheOthers() {
+		PostAd("old couch");
+		frmMain main = Open();
+		AddByUrl(main, "http://exa mple.org/zip/");
+		AddByUrl(main, Listing);
+		Finish(main);
+		PostAd("new bike");
+		main.MenuItem6.PerformClick();
+		Assert.Equal(new[] { "new bike" }, Titles(Find<deals>()));
+	}
+
+	[Fact]
+	public void EachPageKeepsItsSeenAdsWhenTheListIsSortedOrGrowsUnderASort() {
+		string bikes = "http://sfbay.craigslist.org/bik/", boston = "http://boston.craigslist.org/zip/";
+		PostAd("old couch");
+		PostAd("old bike", bikes);
+		PostAd("old lamp", boston);
+		frmMain main = Watch();
+		AddByUrl(main, bikes);
+		Finish(main);
+		ClickColumn(main, 0);
+		AddByUrl(main, boston);
+		main.MenuItem6.PerformClick();
+		Assert.Null(Find<deals>());
+		PostAd("new bike", bikes);
+		main.MenuItem6.PerformClick();
+		Assert.Equal(new[] { "new bike" }, Titles(Find<deals>()));
+	}
+
+	[Fact]
 	public void ViewAllListsEveryMatchingAdWithoutUsingTheTrial() {
 		PostAd("red bike");
 		PostAd("sofa");

@@ -19,6 +19,7 @@ public abstract class Harness : IDisposable {
 	protected readonly string DataDir = Path.Combine(Path.GetTempPath(), "adnotifier-" + Guid.NewGuid().ToString("N"));
 	private readonly List<Process> stubs = new List<Process>();
 	private static readonly List<Exception> errors = new List<Exception>();
+	private static bool trusted;
 
 	static Harness() {
 		Application.ThreadException += (s, e) => {
@@ -71,7 +72,13 @@ public abstract class Harness : IDisposable {
 		info.RedirectStandardOutput = true;
 		Process p = Process.Start(info);
 		stubs.Add(p);
-		return int.Parse(p.StandardOutput.ReadLine().Substring("port ".Length));
+		int port = int.Parse(p.StandardOutput.ReadLine().Substring("port ".Length));
+		if (!trusted) {
+			// The stand-in's certificate for the vendor's hosts (made at its first start), trusted as its https needs.
+			Process.Start("cert-sync", "--user --quiet \"" + Path.Combine(dir, "stubs", "data", "cert.pem") + "\"").WaitForExit();
+			trusted = true;
+		}
+		return port;
 	}
 
 	protected static void UseProxy(int port) {
@@ -118,6 +125,10 @@ public abstract class Harness : IDisposable {
 		main.TextBox2.Text = keywords;
 		main.TextBox3.Text = negative;
 		main.Button1.PerformClick();
+	}
+
+	protected static void ClickColumn(frmMain main, int column) {
+		typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main.ListView1, new object[] { new ColumnClickEventArgs(column) });
 	}
 
 	protected static string[] Row(ListViewItem item) {

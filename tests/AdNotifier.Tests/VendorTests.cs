@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using AdNotifier;
@@ -72,6 +73,33 @@ public class VendorTests : Harness {
 		string outbox = Outbox();
 		Assert.Contains("To: me@example.com\nSubject: New ads\n\nred bike" + Environment.NewLine + "http://sfbay.craigslist.org/zip/2.html", outbox);
 		Assert.Contains("To: 5551234567@message.alltel.com\nSubject: New ads\n\nred bike", outbox);
+	}
+
+	// Sends the vendor's hosts to a port where nothing listens, and the classifieds site to the stand-in.
+	private class VendorUnreachable : IWebProxy {
+		private readonly Uri standIn = ((WebProxy)WebRequest.DefaultWebProxy).Address;
+		public ICredentials Credentials { get; set; }
+		public Uri GetProxy(Uri destination) {
+			return destination.Host.EndsWith(".example") ? new Uri("http://127.0.0.1:1") : standIn;
+		}
+		public bool IsBypassed(Uri host) {
+			return false;
+		}
+	}
+
+	[Fact]
+	public void NewAdsAreStillShownWhenTheAlertsCannotBeSent() {
+		PostAd("old couch");
+		frmMain main = Watch();
+		main.demo = false;
+		main.doemail = true;
+		main.dosms = true;
+		Finish(main);
+		WebRequest.DefaultWebProxy = new VendorUnreachable();
+		PostAd("red bike");
+		main.MenuItem6.PerformClick();
+		Assert.True(Find<deals>().Visible);
+		Assert.Equal("Idle", main.StatusBar1.Panels[0].Text);
 	}
 
 	[Fact]

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -33,6 +32,19 @@ public class WatchListTests : Harness {
 		Assert.Equal(new[] { "http://sacramento.craigslist.org/bik/", "sacramento, ca", "for sale / wanted > bicycles", "trek", "kids" }, Row(main.ListView1.Items[0]));
 		Assert.Equal("", main.TextBox2.Text);
 		Assert.True(File.Exists(WatchList("watchlist2.2")));
+	}
+
+	[Theory]
+	[InlineData("portland, north coast, or", "for sale / wanted > bicycles", "http://portland.craigslist.org/nco/bik/")]
+	[InlineData("portland, clark/cowlitz, wa", "for sale / wanted > bicycles", "http://portland.craigslist.org/clk/bik/")]
+	[InlineData("guangzhou, cn", "for sale / wanted > bicycles", "http://guangzhou.craigslist.org/bik/")]
+	[InlineData("thunder bay, canada", "jobs > web/HTML/info design jobs", "http://thunderbay.craigslist.org/web/")]
+	public void EachLocationAndCategoryGivesItsOwnPage(string location, string category, string page) {
+		frmMain main = Open();
+		main.ComboBox1.SelectedIndex = main.ComboBox1.FindStringExact(location);
+		main.ComboBox2.SelectedIndex = main.ComboBox2.FindStringExact(category);
+		Dialogs(() => main.Button1.PerformClick());
+		Assert.Equal(page, Assert.Single(main.ListView1.Items.Cast<ListViewItem>()).Text);
 	}
 
 	[Fact]
@@ -75,10 +87,9 @@ public class WatchListTests : Harness {
 		foreach (string keywords in new[] { "b", "a", "c" }) {
 			AddByUrl(main, "http://sfbay.craigslist.org/zip/", keywords);
 		}
-		MethodInfo click = typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance);
-		click.Invoke(main.ListView1, new object[] { new ColumnClickEventArgs(3) });
+		ClickColumn(main, 3);
 		Assert.Equal(new[] { "a", "b", "c" }, main.ListView1.Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text));
-		click.Invoke(main.ListView1, new object[] { new ColumnClickEventArgs(3) });
+		ClickColumn(main, 3);
 		Assert.Equal(new[] { "c", "b", "a" }, main.ListView1.Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text));
 		AddByUrl(main, "http://sfbay.craigslist.org/bik/", "d");
 		Assert.Equal(new[] { "http://sfbay.craigslist.org/bik", "s.f.bayarea, ca", "for sale / wanted > bicycles", "d", "" }, Row(main.ListView1.Items.Cast<ListViewItem>().Single(i => i.Text.EndsWith("bik"))));
