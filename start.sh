@@ -21,8 +21,10 @@ until grep -q '^port ' "$log"; do
 done
 port=$(sed -n 's/^port //p' "$log")
 # Its https (the alerts' settings.php) is answered with a certificate of its own. Mono trusts it from a
-# store of the program's runs alone: cert-sync replaces what a store held, so not the user's own.
+# store of the program's runs alone: cert-sync replaces what a store held, so not the user's own. It also
+# removes an older certificate under the same name after adding this one, so the store is laid anew.
 export XDG_CONFIG_HOME="$here/stubs/data/config"
+rm -rf "$XDG_CONFIG_HOME/.mono"
 cert-sync --user --quiet "$here/stubs/data/cert.pem" >/dev/null
 echo "stand-in for the classifieds site and the vendor's server: http://127.0.0.1:$port" >&2
 http_proxy="http://127.0.0.1:$port" mono "$exe" "$@"

@@ -75,6 +75,11 @@ public abstract class Harness : IDisposable {
 		int port = int.Parse(p.StandardOutput.ReadLine().Substring("port ".Length));
 		if (!trusted) {
 			// The stand-in's certificate for the vendor's hosts (made at its first start), trusted as its https needs.
+			// cert-sync removes an older one under the same name after adding it, so the store is laid anew.
+			string store = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono");
+			if (Directory.Exists(store)) {
+				Directory.Delete(store, true);
+			}
 			Process.Start("cert-sync", "--user --quiet \"" + Path.Combine(dir, "stubs", "data", "cert.pem") + "\"").WaitForExit();
 			trusted = true;
 		}
