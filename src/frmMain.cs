@@ -31,7 +31,7 @@ namespace AdNotifier {
 
 
 		#region "Form Variables"
-		public object lvwColumnSorter = new AdNotifier.ListViewColumnSorter();
+		public ListViewColumnSorter lvwColumnSorter = new ListViewColumnSorter();
 		private ArrayList urls = new ArrayList();
 		private deals dealsfrm;
 		private register registerfrm;
@@ -581,17 +581,17 @@ namespace AdNotifier {
 
 		private void ListView1_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e) {
 			ArrayList rows = new ArrayList(ListView1.Items);
-			ListView1.ListViewItemSorter = (IComparer)lvwColumnSorter;
+			ListView1.ListViewItemSorter = lvwColumnSorter;
 		
-			if ((e.Column == ((ListViewColumnSorter)lvwColumnSorter).SortColumn)) {
-				if ((((ListViewColumnSorter)lvwColumnSorter).Order == SortOrder.Ascending)) {
-					((ListViewColumnSorter)lvwColumnSorter).Order = SortOrder.Descending;
+			if ((e.Column == lvwColumnSorter.SortColumn)) {
+				if ((lvwColumnSorter.Order == SortOrder.Ascending)) {
+					lvwColumnSorter.Order = SortOrder.Descending;
 				} else {
-					((ListViewColumnSorter)lvwColumnSorter).Order = SortOrder.Ascending;
+					lvwColumnSorter.Order = SortOrder.Ascending;
 				}
 			} else {
-				((ListViewColumnSorter)lvwColumnSorter).SortColumn = e.Column;
-				((ListViewColumnSorter)lvwColumnSorter).Order = SortOrder.Ascending;
+				lvwColumnSorter.SortColumn = e.Column;
+				lvwColumnSorter.Order = SortOrder.Ascending;
 			}
 			ListView1.Sort();
 			moveurls(rows);
