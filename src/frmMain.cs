@@ -203,8 +203,8 @@ namespace AdNotifier {
 				fullurl = TextBox1.Text.Trim(' ');
 		
 				try {
-				    string end = fullurl.LastIndexOf("/") + 1 + "";
-				    if ((fullurl.Length) == Convert.ToDouble(end)) {
+				    int end = fullurl.LastIndexOf("/") + 1;
+				    if (fullurl.Length == end) {
 				        fullurl = fullurl.Substring(0, fullurl.Length - 1);
 				    }
 				    city = fullurl.Substring(0, fullurl.LastIndexOf("/") + 1);
