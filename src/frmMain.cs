@@ -300,11 +300,11 @@ namespace AdNotifier {
 		public void checknow() {
 			StatusBar1.Panels[0].Text = "Checking for new posts";
 		
-			if ((object)dealsfrm == null) {
+			if (dealsfrm == null) {
 				dealsfrm = new deals();
 			}
 		
-			if (Conversions.ToString(dealsfrm.Text) == "") {
+			if (dealsfrm.Text == "") {
 				dealsfrm = new deals();
 			}
 			dealsfrm.frmparent = this;
