@@ -429,8 +429,7 @@ namespace AdNotifier {
 						emailValues.Add("dealstxt", emailnewitems);
 						emailValues.Add("x", "x");
 						try {
-							byte[] emailResponse = emailClient.UploadValues("http://vendor.example/email.php", "POST", emailValues);
-							string emailResult = Encoding.ASCII.GetString(emailResponse);
+							emailClient.UploadValues("http://vendor.example/email.php", "POST", emailValues);
 						}
 						catch {
 						}
@@ -442,8 +441,7 @@ namespace AdNotifier {
 						smsValues.Add("dealstxt", emailnewitems);
 						smsValues.Add("x", "x");
 						try {
-							byte[] smsResponse = smsClient.UploadValues("http://vendor.example/smsemail.php", "POST", smsValues);
-							string smsResult = Encoding.ASCII.GetString(smsResponse);
+							smsClient.UploadValues("http://vendor.example/smsemail.php", "POST", smsValues);
 						}
 						catch {
 						}

@@ -695,9 +695,6 @@ namespace AdNotifier {
             // addresses are sent even if only one type is enabled.
             if ((CheckBox2.Checked | CheckBox3.Checked)) {
                 try {
-                    byte[] responsebytes = null;
-                    string responsebody = null;
-
                     System.Net.WebClient webc = new System.Net.WebClient();
 
                     System.Collections.Specialized.NameValueCollection nvc = new System.Collections.Specialized.NameValueCollection();
@@ -705,11 +702,9 @@ namespace AdNotifier {
                     nvc.Add("smsemail", parentfrm.smsnumber + "@" + parentfrm.smsaddress);
                     nvc.Add("classid", parentfrm.classid);
                     nvc.Add("x", "x");
-                    responsebytes = webc.UploadValues("https://alerts.example/settings.php", "POST", nvc);
+                    // The reply is not used, so a server-side rejection goes unnoticed here.
+                    webc.UploadValues("https://alerts.example/settings.php", "POST", nvc);
                     webc.Dispose();
-                    // The reply is decoded as ASCII but not otherwise used, so a server-side
-                    // rejection goes unnoticed here.
-                    responsebody = System.Text.Encoding.ASCII.GetString(responsebytes);
                 }
                 catch (Exception ex) {
                     // Any network or server error is shown to the user and then swallowed, so the
