@@ -59,9 +59,9 @@ namespace AdNotifier {
 		#region "Form Events"
 		private void frmMain_Load(object sender, System.EventArgs e) {
 			int i;
-			string zend;
-			int zstart;
-			string zip;
+			string fullurl;
+			int end;
+			string cityurl;
 			string cat;
 			string city;
 			int j;
@@ -92,15 +92,15 @@ namespace AdNotifier {
 				}
 				//convert from 2.1 to 2.2
 				for (i = 0; i <= ListView1.Items.Count - 1; i++) {
-					zend = ListView1.Items[i].Text;
+					fullurl = ListView1.Items[i].Text;
 					try {
-						zstart = zend.LastIndexOf("/") + 1;
-						if (zend.Length == zstart) {
-							zend = zend.Substring(0, zend.Length - 1);
+						end = fullurl.LastIndexOf("/") + 1;
+						if (fullurl.Length == end) {
+							fullurl = fullurl.Substring(0, fullurl.Length - 1);
 						}
-						zip = zend.Substring(0, zend.LastIndexOf("/") + 1);
-						cat = zend.Substring(zend.LastIndexOf("/") + 1);
-						city = Conversions.ToString(ComboBox1.Items[ListBox1.FindString(zip)]);
+						cityurl = fullurl.Substring(0, fullurl.LastIndexOf("/") + 1);
+						cat = fullurl.Substring(fullurl.LastIndexOf("/") + 1);
+						city = Conversions.ToString(ComboBox1.Items[ListBox1.FindString(cityurl)]);
 						cat = Conversions.ToString(ComboBox2.Items[ListBox2.FindString(cat)]);
 					}
 					catch {
